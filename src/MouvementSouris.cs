@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class MouvementSouris : MonoBehaviour
 {
+	public Vector3 startPoint;
+	public Color initialColor;
+	public float incrementation;
+
 	public MouvementSouris()
 	{
 	}
