@@ -40,11 +40,9 @@ public partial class MouvementSouris : MonoBehaviour
 		// The step grows by 0.0006 each frame over the item, so the slide speeds up: 0.0006,
 		// 0.0012 and 0.0018 give 0.0036 after three frames.
 		incrementation -= 0.0006f;
-		float zzz;
-		zzz = this.transform.position.z + incrementation;
 		Vector3 b;
 		b = this.transform.position;
-		b.z = zzz;
+		b.z += incrementation;
 		this.transform.position = b;
 		this.renderer.material.color = Color.red;
 		// z never ends a frame below 1.5; once reached it stays pinned there.
