@@ -59,6 +59,6 @@ public partial class MouvementSouris : MonoBehaviour
 
 	public virtual void Main()
 	{
-		startPoint = new Vector3(this.transform.position.x, this.transform.position.y, this.transform.position.z);
+		startPoint = this.transform.position;
 	}
 }
