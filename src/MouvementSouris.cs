@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class MouvementSouris : MonoBehaviour
+public class MouvementSouris : MonoBehaviour
 {
 	public Vector3 startPoint;
 	public Color initialColor;
@@ -18,9 +18,9 @@ public partial class MouvementSouris : MonoBehaviour
 	}
 
 	public virtual void Start()
-    {
+	{
 		initialColor = this.renderer.material.color;
-    }
+	}
 
 	public virtual void OnMouseEnter()
 	{
